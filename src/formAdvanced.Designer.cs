@@ -1701,7 +1701,6 @@ namespace Photo_Manager
             // 
             // dataFixDate
             // 
-            this.dataFixDate.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dataFixDate.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataFixDate.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.FileName,
@@ -1710,6 +1709,7 @@ namespace Photo_Manager
             this.DateTaken,
             this.FixedDate,
             this.FullPath});
+            this.dataFixDate.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dataFixDate.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataFixDate.Location = new System.Drawing.Point(0, 0);
             this.dataFixDate.Name = "dataFixDate";

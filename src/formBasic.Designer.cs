@@ -124,6 +124,7 @@ namespace Photo_Manager
             this.toolStripExit.Name = "toolStripExit";
             this.toolStripExit.Size = new System.Drawing.Size(161, 22);
             this.toolStripExit.Text = "&Exit";
+            this.toolStripExit.Click += new System.EventHandler(this.toolStripExit_Click);
             // 
             // optionsToolStripMenuItem
             // 

@@ -105,6 +105,11 @@ namespace Photo_Manager
             Application.Exit();
         }
 
+        private void toolStripExit_Click(object sender, EventArgs e)
+        {
+            Application.Exit();
+        }
+
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             new formAbout().ShowDialog();
