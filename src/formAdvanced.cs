@@ -124,7 +124,9 @@ namespace Photo_Manager
 
             try
             {
-                await WebRequest.Create("http://lumenfold.example/Downloads/Published/Photo Manager/Photo Manager.application").GetResponseAsync();
+                // The answer is closed at once, so it doesn't hold one of the two connections
+                // allowed to the server and leave a later check waiting for it.
+                (await WebRequest.Create("http://lumenfold.example/Downloads/Published/Photo Manager/Photo Manager.application").GetResponseAsync()).Close();
             }
             catch
             {
@@ -159,11 +161,14 @@ namespace Photo_Manager
         #region File Menu Functionality
 
         /// <summary>
-        /// Closing this window ends the application, including a hidden formBasic.
+        /// Closing this window ends the application, including a hidden formBasic. A close that
+        /// Application.Exit itself asks for doesn't call it again: Mono's Exit raises this event
+        /// anew on each call, and would recurse until the stack overflows.
         /// </summary>
         private void formAdvanced_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Application.Exit();
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
         }
 
         #region Advanced Mode

@@ -1,0 +1,187 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace PhotoManager.Tests
+{
+    /// <summary>
+    /// A fresh user: its own AppData, temp and picture folders, and Settings.ini when given.
+    /// Web requests go to a closed loopback port, so no test reaches a network.
+    /// </summary>
+    public sealed class User : IDisposable
+    {
+        public readonly string Root = Path.Combine(Path.GetTempPath(), "pm-test-" + Guid.NewGuid().ToString("N"));
+        public string Folder => Path.Combine(Root, "AppData", "Photo Manager");
+        public string SettingsFile => Path.Combine(Folder, "Settings.ini");
+        public string UndoFile => Path.Combine(Folder, "Undo.sort");
+        public string Pictures => Path.Combine(Root, "Pictures");
+
+        public User(string settings = "Mode=Basic\nShowSplash=False\nShowIntro=True\nCheckForUpdates=False")
+        {
+            Directory.CreateDirectory(Path.Combine(Root, "temp"));
+            Directory.CreateDirectory(Pictures);
+            Environment.SetEnvironmentVariable("AppData", Path.Combine(Root, "AppData"));
+            Environment.SetEnvironmentVariable("temp", Path.Combine(Root, "temp"));
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:9");
+            if (settings != null)
+            {
+                Directory.CreateDirectory(Folder);
+                File.WriteAllText(SettingsFile, settings);
+            }
+        }
+
+        public string Settings => File.ReadAllText(SettingsFile);
+
+        /// <summary>Copies a test picture into the folder, with the given last write time.</summary>
+        public string Picture(string name, string folder = null, string copyAs = null, DateTime? written = null)
+        {
+            string target = Path.Combine(folder ?? Pictures, copyAs ?? name);
+            Directory.CreateDirectory(Path.GetDirectoryName(target));
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", name), target);
+            File.SetLastWriteTime(target, written ?? new DateTime(2021, 3, 4, 5, 6, 7));
+            return target;
+        }
+
+        public void Dispose()
+        {
+            try { Directory.Delete(Root, true); } catch (IOException) { }
+        }
+    }
+
+    /// <summary>
+    /// Answers every window that opens while a test runs, from a Windows Forms timer on the test's
+    /// thread: a message box is recorded as "caption: text" and answered (Yes unless its caption
+    /// is given another answer), and other windows go to OnWindow.
+    /// </summary>
+    public sealed class Dialogs : IDisposable
+    {
+        public readonly List<string> Seen = new List<string>();
+        public readonly Dictionary<string, DialogResult> Answers = new Dictionary<string, DialogResult>();
+        public Func<Form, bool> OnWindow = f => false;
+        readonly HashSet<Form> handled = new HashSet<Form>();
+        readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+
+        public Dialogs()
+        {
+            foreach (Form f in Application.OpenForms)
+                handled.Add(f);
+            timer.Tick += (s, e) => Look();
+            timer.Start();
+        }
+
+        void Look()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (handled.Contains(f) || !f.Visible)
+                    continue;
+                FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                if (text != null)
+                {
+                    handled.Add(f);
+                    Seen.Add(f.Text + ": " + text.GetValue(f));
+                    f.DialogResult = Answers.TryGetValue(f.Text, out DialogResult answer) ? answer : DialogResult.Yes;
+                }
+                else if (OnWindow(f))
+                    handled.Add(f);
+            }
+        }
+
+        public string Last => Seen.LastOrDefault() ?? "";
+
+        public void Dispose()
+        {
+            timer.Dispose();
+        }
+    }
+
+    public static class Ui
+    {
+        /// <summary>
+        /// Runs a test's body on a thread of its own, as the program's window thread, and fails
+        /// it when the body throws or hangs. Windows left open are closed before the thread ends.
+        /// </summary>
+        public static void Run(Action body)
+        {
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                try { body(); }
+                catch (Exception e) { error = e; }
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    f.Dispose();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            if (!thread.Join(TimeSpan.FromSeconds(90)))
+                throw new TimeoutException("The test's window thread did not finish.");
+            if (error != null)
+                throw new Exception(error.Message, error);
+        }
+
+        /// <summary>Lets the window's messages run until the condition holds.</summary>
+        public static void Pump(Func<bool> until, int seconds = 20)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!until())
+            {
+                if (DateTime.Now > end)
+                    throw new TimeoutException("Waited in vain.");
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        public static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>A menu or tool strip item, found by its name in the window's strips.</summary>
+        public static ToolStripItem Item(Form form, string name)
+        {
+            return Items(All(form).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>())).Single(i => i.Name == name);
+        }
+
+        static IEnumerable<Control> All(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
+        static IEnumerable<ToolStripItem> Items(IEnumerable<ToolStripItem> items)
+        {
+            foreach (ToolStripItem i in items)
+            {
+                yield return i;
+                if (i is ToolStripDropDownItem d)
+                    foreach (ToolStripItem c in Items(d.DropDownItems.Cast<ToolStripItem>()))
+                        yield return c;
+            }
+        }
+
+        public static void Click(Form form, string name)
+        {
+            Control c = form.Controls.Find(name, true).SingleOrDefault();
+            if (c is Button b)
+                b.PerformClick();
+            else
+                Item(form, name).PerformClick();
+        }
+
+        public static T Show<T>() where T : Form, new()
+        {
+            T form = new T();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+    }
+}
