@@ -176,6 +176,14 @@ namespace PhotoManager.Tests
                 Item(form, name).PerformClick();
         }
 
+        /// <summary>Drops a file or folder from a file browser onto the control.</summary>
+        public static void Drop(Control target, string path)
+        {
+            var data = new DataObject(DataFormats.FileDrop, new[] { path });
+            typeof(Control).GetMethod("OnDragDrop", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(target, new object[] { new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy) });
+        }
+
         public static T Show<T>() where T : Form, new()
         {
             T form = new T();
