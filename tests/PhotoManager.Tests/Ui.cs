@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -105,23 +106,40 @@ namespace PhotoManager.Tests
 
     public static class Ui
     {
+        public static readonly string Repo = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", ".."));
+
+        // One window thread serves every test, as one serves the program: Mono's Windows Forms
+        // posts the continuations of awaits to the thread that first made a window.
+        static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+
+        static Ui()
+        {
+            var thread = new Thread(() =>
+            {
+                foreach (Action body in work.GetConsumingEnumerable())
+                    body();
+            }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+        }
+
         /// <summary>
-        /// Runs a test's body on a thread of its own, as the program's window thread, and fails
-        /// it when the body throws or hangs. Windows left open are closed before the thread ends.
+        /// Runs a test's body on the window thread and fails it when the body throws or hangs.
+        /// Windows left open are closed after it.
         /// </summary>
         public static void Run(Action body)
         {
             Exception error = null;
-            var thread = new Thread(() =>
+            var done = new ManualResetEventSlim();
+            work.Add(() =>
             {
                 try { body(); }
                 catch (Exception e) { error = e; }
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     f.Dispose();
+                done.Set();
             });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            if (!thread.Join(TimeSpan.FromSeconds(90)))
+            if (!done.Wait(TimeSpan.FromSeconds(90)))
                 throw new TimeoutException("The test's window thread did not finish.");
             if (error != null)
                 throw new Exception(error.Message, error);
