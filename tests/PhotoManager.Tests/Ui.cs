@@ -149,13 +149,14 @@ namespace PhotoManager.Tests
         public static void Pump(Func<bool> until, int seconds = 20)
         {
             DateTime end = DateTime.Now.AddSeconds(seconds);
-            while (!until())
+            do
             {
                 if (DateTime.Now > end)
                     throw new TimeoutException("Waited in vain.");
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
+            while (!until());
         }
 
         public static T Find<T>(Form form, string name) where T : Control
@@ -189,7 +190,12 @@ namespace PhotoManager.Tests
         {
             Control c = form.Controls.Find(name, true).SingleOrDefault();
             if (c is Button b)
+            {
+                // A click on a button makes its window the active one.
+                form.Activate();
+                Pump(() => Form.ActiveForm == form && b.CanSelect);
                 b.PerformClick();
+            }
             else
                 Item(form, name).PerformClick();
         }
