@@ -60,13 +60,13 @@ namespace PhotoManager.Tests
     /// <summary>
     /// Answers every window that opens while a test runs, from a Windows Forms timer on the test's
     /// thread: a message box is recorded as "caption: text" and answered (Yes unless its caption
-    /// is given another answer), and other windows go to OnWindow.
+    /// is given another answer), and any other dialog goes to OnWindow once.
     /// </summary>
     public sealed class Dialogs : IDisposable
     {
         public readonly List<string> Seen = new List<string>();
         public readonly Dictionary<string, DialogResult> Answers = new Dictionary<string, DialogResult>();
-        public Func<Form, bool> OnWindow = f => false;
+        public Action<Form> OnWindow = f => { };
         readonly HashSet<Form> handled = new HashSet<Form>();
         readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
 
@@ -84,15 +84,15 @@ namespace PhotoManager.Tests
             {
                 if (handled.Contains(f) || !f.Visible)
                     continue;
+                handled.Add(f);
                 FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 if (text != null)
                 {
-                    handled.Add(f);
                     Seen.Add(f.Text + ": " + text.GetValue(f));
                     f.DialogResult = Answers.TryGetValue(f.Text, out DialogResult answer) ? answer : DialogResult.Yes;
                 }
-                else if (OnWindow(f))
-                    handled.Add(f);
+                else if (f.Modal)
+                    OnWindow(f);
             }
         }
 

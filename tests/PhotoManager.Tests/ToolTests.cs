@@ -1,0 +1,188 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Photo_Manager;
+using Xunit;
+
+namespace PhotoManager.Tests
+{
+    public class ToolTests
+    {
+        static formAdvanced OnTab(string tab)
+        {
+            var form = Ui.Show<formAdvanced>();
+            var tabs = Ui.Find<TabControl>(form, "tabFeatures");
+            tabs.SelectedTab = tabs.TabPages[tab];
+            Application.DoEvents();
+            return form;
+        }
+
+        static DataGridViewRow[] Rows(Form form)
+        {
+            return Ui.Find<DataGridView>(form, "dataFixDate").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToArray();
+        }
+
+        static DataGridViewRow Row(Form form, string file)
+        {
+            return Rows(form).Single(r => (string)r.Cells["FileName"].Value == file);
+        }
+
+        static void Select(Form form, string file)
+        {
+            Ui.Find<DataGridView>(form, "dataFixDate").ClearSelection();
+            Row(form, file).Selected = true;
+        }
+
+        [Fact]
+        public void FixDatesListsThePicturesAndFixSelectedSetsTheRowsDate()
+        {
+            using (var user = new User())
+            {
+                user.Picture("canon.jpg");
+                user.Picture("nodate.jpg");
+                Ui.Run(() =>
+                {
+                    using (var dialogs = new Dialogs())
+                    {
+                        var form = OnTab("tabFixDates");
+                        Ui.Drop(Ui.Find<TextBox>(form, "textSourceFix"), user.Pictures);
+                        var canon = Row(form, "canon.jpg");
+                        Assert.Equal(new object[] { "Canon", "EOS 80D", new DateTime(2019, 7, 15, 10, 30, 0) }, new[] { canon.Cells["CameraMake"].Value, canon.Cells["CameraModel"].Value, canon.Cells["DateTaken"].Value });
+                        var nodate = Row(form, "nodate.jpg");
+                        Assert.Equal(new object[] { "", "", new DateTime(2021, 3, 4, 5, 6, 7) }, new[] { nodate.Cells["CameraMake"].Value, nodate.Cells["CameraModel"].Value, nodate.Cells["DateTaken"].Value });
+
+                        Select(form, "canon.jpg");
+                        Ui.Find<DateTimePicker>(form, "dateFixDates").Value = new DateTime(2019, 7, 15, 12, 0, 0);
+                        dialogs.Answers["Fix All?"] = DialogResult.No;
+                        Ui.Click(form, "buttonFixDates");
+                        Assert.StartsWith("Fix All?", dialogs.Last);
+                        Assert.Equal(new DateTime(2019, 7, 15, 12, 0, 0), canon.Cells["FixedDate"].Value);
+                        Assert.Equal("1 date(s) fixed.", Ui.Item(form, "statusLabel").Text);
+
+                        Ui.Click(form, "buttonClear");
+                        Assert.Empty(Rows(form));
+                    }
+                });
+            }
+        }
+
+        [Fact]
+        public void FixingOnePictureCanShiftEveryPictureFromTheSameCamera()
+        {
+            using (var user = new User())
+            {
+                user.Picture("canon.jpg");
+                user.Picture("canon2.jpg");
+                user.Picture("nikon.jpg");
+                Ui.Run(() =>
+                {
+                    using (var dialogs = new Dialogs())
+                    {
+                        var form = OnTab("tabFixDates");
+                        Ui.Drop(Ui.Find<TextBox>(form, "textSourceFix"), user.Pictures);
+                        Select(form, "canon.jpg");
+                        Ui.Find<DateTimePicker>(form, "dateFixDates").Value = new DateTime(2019, 7, 15, 12, 0, 0);
+                        Ui.Click(form, "buttonFixDates");
+
+                        Assert.Equal(new DateTime(2019, 7, 15, 12, 30, 0), Row(form, "canon2.jpg").Cells["FixedDate"].Value);
+                        Assert.Equal("", Row(form, "nikon.jpg").Cells["FixedDate"].Value);
+                    }
+                });
+            }
+        }
+
+        [Fact]
+        public void GroupByEventMovesARunIntoTheNamedFolderAndLeavesALonePicture()
+        {
+            using (var user = new User())
+            {
+                user.Picture("canon.jpg");
+                user.Picture("nikon.jpg");
+                user.Picture("lone.jpg");
+                Ui.Run(() =>
+                {
+                    using (var dialogs = new Dialogs())
+                    {
+                        var form = OnTab("tabGroup");
+                        Ui.Drop(Ui.Find<TextBox>(form, "textGroupSource"), user.Pictures);
+                        Ui.Click(form, "buttonGroupSearch");
+                        Assert.Equal(new[] { "canon.jpg", "nikon.jpg" }, Ui.Find<ListView>(form, "listViewGroup").Items.Cast<ListViewItem>().Select(i => i.Text));
+
+                        Ui.Find<CheckBox>(form, "checkGroupSelectAll").Checked = true;
+                        dialogs.OnWindow = prompt =>
+                        {
+                            Ui.Find<TextBox>(prompt, "textGroupName").Text = "Lake Trip";
+                            Ui.Click(prompt, "buttonGroupOK");
+                        };
+                        Ui.Click(form, "buttonGroupGroup");
+                        Assert.Equal("Done!  |  2 files moved into groups.  |  0 failures encountered.", Ui.Item(form, "statusLabel").Text);
+                    }
+                });
+
+                Assert.True(File.Exists(Path.Combine(user.Pictures, "Lake Trip", "canon.jpg")));
+                Assert.True(File.Exists(Path.Combine(user.Pictures, "Lake Trip", "nikon.jpg")));
+                Assert.True(File.Exists(Path.Combine(user.Pictures, "lone.jpg")));
+            }
+        }
+
+        [Fact]
+        public void CancellingTheGroupNameKeepsTheGroupAndNextPassesItOver()
+        {
+            using (var user = new User())
+            {
+                user.Picture("canon.jpg");
+                user.Picture("nikon.jpg");
+                Ui.Run(() =>
+                {
+                    using (var dialogs = new Dialogs())
+                    {
+                        var form = OnTab("tabGroup");
+                        Ui.Drop(Ui.Find<TextBox>(form, "textGroupSource"), user.Pictures);
+                        Ui.Click(form, "buttonGroupSearch");
+                        Ui.Find<CheckBox>(form, "checkGroupSelectAll").Checked = true;
+                        dialogs.OnWindow = prompt => Ui.Click(prompt, "buttonGroupCancel");
+                        Ui.Click(form, "buttonGroupGroup");
+                        Assert.Equal(2, Ui.Find<ListView>(form, "listViewGroup").Items.Count);
+
+                        Ui.Find<CheckBox>(form, "checkGroupSelectAll").Checked = false;
+                        Assert.Equal("Next", Ui.Find<Button>(form, "buttonGroupGroup").Text);
+                        Ui.Click(form, "buttonGroupGroup");
+                        Assert.Equal("Done!  |  0 files moved into groups.  |  0 failures encountered.", Ui.Item(form, "statusLabel").Text);
+                    }
+                });
+
+                Assert.Equal(2, Directory.GetFiles(user.Pictures).Length);
+            }
+        }
+
+        [Fact]
+        public void CleanUpOffersAPairOfEqualSizeAndDateAndDeletesTheChosenFile()
+        {
+            using (var user = new User())
+            {
+                user.Picture("canon.jpg", copyAs: "a.jpg");
+                user.Picture("canon.jpg", copyAs: "b.jpg");
+                user.Picture("nikon.jpg");
+                string kept = null, deleted = null;
+                Ui.Run(() =>
+                {
+                    var form = OnTab("tabCleanUp");
+                    Ui.Drop(Ui.Find<TextBox>(form, "textCleanupSource"), user.Pictures);
+                    var start = Ui.Find<Button>(form, "buttonStartCleanup");
+                    Ui.Click(form, "buttonStartCleanup");
+                    Ui.Pump(() => start.Text == "Skip");
+                    kept = Ui.Find<Label>(form, "labelImage1").Text;
+                    deleted = Ui.Find<Label>(form, "labelImage2").Text;
+                    Ui.Click(form, "buttonDelete2");
+                    Ui.Pump(() => Ui.Item(form, "statusLabel").Text == "Done!");
+                });
+
+                Assert.Equal(new[] { "a.jpg", "b.jpg" }, new[] { kept, deleted }.OrderBy(x => x));
+                Assert.False(File.Exists(Path.Combine(user.Pictures, deleted)));
+                Assert.True(File.Exists(Path.Combine(user.Pictures, kept)));
+                Assert.True(File.Exists(Path.Combine(user.Pictures, "nikon.jpg")));
+            }
+        }
+    }
+}
