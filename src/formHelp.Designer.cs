@@ -29,6 +29,7 @@ namespace Photo_Manager
             this.textHelp.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.textHelp.Size = new System.Drawing.Size(484, 411);
             this.textHelp.TabIndex = 0;
+            this.textHelp.TabStop = false;
             this.textHelp.Text = resources.GetString("textHelp.Text");
             // 
             // formHelp
