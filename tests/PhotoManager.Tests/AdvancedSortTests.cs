@@ -23,11 +23,6 @@ namespace PhotoManager.Tests
             Ui.Click(form, "buttonStart");
         }
 
-        static string[] Files(string folder)
-        {
-            return Directory.Exists(folder) ? Directory.GetFiles(folder, "*", SearchOption.AllDirectories).Select(f => f.Substring(folder.Length + 1)).OrderBy(f => f).ToArray() : new string[0];
-        }
-
         static string Status(Form form)
         {
             return Ui.Item(form, "statusLabel").Text;
@@ -48,8 +43,8 @@ namespace PhotoManager.Tests
                     Assert.Equal("2 files copied.  |  0 files overwritten.  |  0 files skipped.", Status(form));
                 });
 
-                Assert.Equal(new[] { "Canon/2019/EOS 80D 07-15.jpg", "NIKON/2019/D750 07-15.jpg" }, Files(sorted));
-                Assert.Equal(new[] { "canon.jpg", "nikon.jpg" }, Files(user.Pictures));
+                Assert.Equal(new[] { "Canon/2019/EOS 80D 07-15.jpg", "NIKON/2019/D750 07-15.jpg" }, Ui.Files(sorted));
+                Assert.Equal(new[] { "canon.jpg", "nikon.jpg" }, Ui.Files(user.Pictures));
                 Assert.Equal(2, File.ReadAllLines(user.UndoFile).Length);
             }
         }
@@ -63,8 +58,8 @@ namespace PhotoManager.Tests
                 string moved = Path.Combine(user.Root, "Moved");
                 Ui.Run(() => Sort(Ui.Show<formAdvanced>(), "radioMove", user.Pictures, moved + @"\%picturetaken-year%\%picturetaken-month%"));
 
-                Assert.Equal(new[] { "2019/07/canon.jpg" }, Files(moved));
-                Assert.Empty(Files(user.Pictures));
+                Assert.Equal(new[] { "2019/07/canon.jpg" }, Ui.Files(moved));
+                Assert.Empty(Ui.Files(user.Pictures));
             }
         }
 
@@ -76,7 +71,7 @@ namespace PhotoManager.Tests
                 user.Picture("canon.jpg");
                 Ui.Run(() => Sort(Ui.Show<formAdvanced>(), "radioRenameOnly", user.Pictures, rename: "%picturetaken-year%-%picturetaken-month%-%picturetaken-day%"));
 
-                Assert.Equal(new[] { "2019-07-15.jpg" }, Files(user.Pictures));
+                Assert.Equal(new[] { "2019-07-15.jpg" }, Ui.Files(user.Pictures));
             }
         }
 
@@ -108,7 +103,7 @@ namespace PhotoManager.Tests
                     }
                 });
                 Assert.False(File.Exists(user.UndoFile));
-                Assert.Empty(Files(Path.Combine(user.Root, "Sorted")));
+                Assert.Empty(Ui.Files(Path.Combine(user.Root, "Sorted")));
             }
         }
 
@@ -131,7 +126,7 @@ namespace PhotoManager.Tests
                     });
                 }
 
-                Assert.Equal(new[] { "canon.jpg", "canon_00.jpg" }, Files(Path.Combine(user.Root, "radioRenameNew")));
+                Assert.Equal(new[] { "canon.jpg", "canon_00.jpg" }, Ui.Files(Path.Combine(user.Root, "radioRenameNew")));
                 Assert.Equal(File.ReadAllBytes(canon), File.ReadAllBytes(Path.Combine(user.Root, "radioAlwaysOverwrite", "canon.jpg")));
                 Assert.Equal("taken", File.ReadAllText(Path.Combine(user.Root, "radioNeverOverwrite", "canon.jpg")));
             }
@@ -152,7 +147,7 @@ namespace PhotoManager.Tests
                     Sort(form, "radioCopy", user.Pictures, target + @"\%picturetaken-year%\%picturetaken-month%-%picturetaken-day%");
                 });
 
-                Assert.Equal(new[] { "19/7-15/canon.jpg" }, Files(target));
+                Assert.Equal(new[] { "19/7-15/canon.jpg" }, Ui.Files(target));
             }
         }
 
@@ -172,8 +167,8 @@ namespace PhotoManager.Tests
                     Sort(form, "radioCopy", user.Pictures, dated + @"\%picturetaken-year%");
                 });
 
-                Assert.Empty(Files(skipped));
-                Assert.Equal(new[] { "2021/nodate.jpg" }, Files(dated));
+                Assert.Empty(Ui.Files(skipped));
+                Assert.Equal(new[] { "2021/nodate.jpg" }, Ui.Files(dated));
             }
         }
 
@@ -195,7 +190,7 @@ namespace PhotoManager.Tests
                     Sort(form, "radioCopy", user.Pictures, target);
                 });
 
-                Assert.Equal(new[] { "canon.jpg" }, Files(target));
+                Assert.Equal(new[] { "canon.jpg" }, Ui.Files(target));
             }
         }
 
@@ -215,12 +210,12 @@ namespace PhotoManager.Tests
                         Ui.Click(form, "toolStripUndoLastSort");
                         Assert.Equal("Restore Completed: All 1 files were restored to their original location.", dialogs.Last);
                         Assert.True(File.Exists(canon));
-                        Assert.Empty(Files(target));
+                        Assert.Empty(Ui.Files(target));
 
                         Sort(form, "radioCopy", user.Pictures, target);
                         Ui.Click(form, "toolStripUndoLastSort");
                         Assert.StartsWith("Restore Completed: 0 files were restored to their original location.\n\n1 were skipped", dialogs.Last);
-                        Assert.Equal(new[] { "canon.jpg" }, Files(target));
+                        Assert.Equal(new[] { "canon.jpg" }, Ui.Files(target));
 
                         Ui.Click(form, "toolStripUndoLastSort");
                         Assert.Equal("Undo Not Available: There is no Undo stored at this time.", dialogs.Last);

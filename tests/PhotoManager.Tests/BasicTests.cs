@@ -24,11 +24,6 @@ namespace PhotoManager.Tests
             return form;
         }
 
-        static string[] Files(string folder)
-        {
-            return Directory.GetFiles(folder, "*", SearchOption.AllDirectories).Select(f => f.Substring(folder.Length + 1)).OrderBy(f => f).ToArray();
-        }
-
         [Fact]
         public void FlatSortGathersEveryPictureIntoYearMonthFoldersNumbersClashesAndRecordsUndo()
         {
@@ -46,7 +41,7 @@ namespace PhotoManager.Tests
                     }
                 });
 
-                Assert.Equal(new[] { "2019, 07/canon.jpg", "2019, 07/canon_0.jpg", "2021, 03/nodate.jpg" }, Files(user.Pictures));
+                Assert.Equal(new[] { "2019, 07/canon.jpg", "2019, 07/canon_0.jpg", "2021, 03/nodate.jpg" }, Ui.Files(user.Pictures));
                 string[] undo = File.ReadAllLines(user.UndoFile);
                 Assert.Equal(new[] { canon, nodate, second }.OrderBy(x => x), undo.Select(l => l.Split('|')[0]).OrderBy(x => x));
                 Assert.All(undo, l => Assert.True(File.Exists(l.Split('|')[1])));
@@ -66,7 +61,7 @@ namespace PhotoManager.Tests
                         Sort(user, dialogs, "radioYearThenMonth", DialogResult.Yes);
                 });
 
-                Assert.Equal(new[] { "2019/07/canon.jpg", "Trip/2019/07/nikon.jpg" }, Files(user.Pictures));
+                Assert.Equal(new[] { "2019/07/canon.jpg", "Trip/2019/07/nikon.jpg" }, Ui.Files(user.Pictures));
             }
         }
 

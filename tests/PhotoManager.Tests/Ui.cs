@@ -41,13 +41,13 @@ namespace PhotoManager.Tests
 
         public string Settings => File.ReadAllText(SettingsFile);
 
-        /// <summary>Copies a test picture into the folder, with the given last write time.</summary>
-        public string Picture(string name, string folder = null, string copyAs = null, DateTime? written = null)
+        /// <summary>Copies a test picture into the folder, last written on 2021-03-04 05:06:07.</summary>
+        public string Picture(string name, string folder = null, string copyAs = null)
         {
             string target = Path.Combine(folder ?? Pictures, copyAs ?? name);
             Directory.CreateDirectory(Path.GetDirectoryName(target));
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", name), target);
-            File.SetLastWriteTime(target, written ?? new DateTime(2021, 3, 4, 5, 6, 7));
+            File.SetLastWriteTime(target, new DateTime(2021, 3, 4, 5, 6, 7));
             return target;
         }
 
@@ -58,7 +58,7 @@ namespace PhotoManager.Tests
     }
 
     /// <summary>
-    /// Answers every window that opens while a test runs, from a Windows Forms timer on the test's
+    /// Answers every window that opens while a test runs, from a Windows Forms timer on the window
     /// thread: a message box is recorded as "caption: text" and answered (Yes unless its caption
     /// is given another answer), and any other dialog goes to OnWindow once.
     /// </summary>
@@ -157,6 +157,12 @@ namespace PhotoManager.Tests
                 Thread.Sleep(10);
             }
             while (!until());
+        }
+
+        /// <summary>The files under a folder, by their paths below it; none when it is missing.</summary>
+        public static string[] Files(string folder)
+        {
+            return Directory.Exists(folder) ? Directory.GetFiles(folder, "*", SearchOption.AllDirectories).Select(f => f.Substring(folder.Length + 1)).OrderBy(f => f).ToArray() : new string[0];
         }
 
         public static T Find<T>(Form form, string name) where T : Control
