@@ -2118,7 +2118,9 @@ namespace Photo_Manager
                 return;
             }
 
-            picturePreview.ImageLocation = dataFixDate.SelectedRows[0].Cells["FullPath"].Value.ToString();
+            // One click can raise SelectionChanged twice, and loading a picture again while it loads throws.
+            if (picturePreview.ImageLocation != dataFixDate.SelectedRows[0].Cells["FullPath"].Value.ToString())
+                picturePreview.ImageLocation = dataFixDate.SelectedRows[0].Cells["FullPath"].Value.ToString();
             picturePreview.Update();
         }
         
@@ -2540,7 +2542,7 @@ namespace Photo_Manager
                         {
                             // A file Image.FromFile can't load is taken out of FileGroup, so it is
                             // neither shown nor queued for moving.
-                            FileGroup.RemoveAt(j);
+                            FileGroup.RemoveAt(j--);
                         }
 
                     }

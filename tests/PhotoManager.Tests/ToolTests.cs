@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Photo_Manager;
 using Xunit;
@@ -67,6 +69,50 @@ namespace PhotoManager.Tests
             }
         }
 
+        /// <summary>Presses and releases the mouse on a row's file name, as a user's click does.</summary>
+        static void ClickRow(Form form, string file)
+        {
+            var grid = Ui.Find<DataGridView>(form, "dataFixDate");
+            var cell = grid.GetCellDisplayRectangle(grid.Columns["FileName"].Index, Row(form, file).Index, false);
+            foreach (string press in new[] { "OnMouseDown", "OnMouseUp" })
+                typeof(DataGridView).GetMethod(press, BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0) });
+        }
+
+        [Fact]
+        public void ClickedRowsShowInThePreviewAndFixSelectedFixesTheClickedRow()
+        {
+            using (var user = new User())
+            {
+                user.Picture("canon.jpg");
+                user.Picture("nikon.jpg");
+                File.WriteAllText(Path.Combine(user.Pictures, "notes.txt"), "no picture");
+                Ui.Run(() =>
+                {
+                    using (var dialogs = new Dialogs())
+                    {
+                        var form = OnTab("tabFixDates");
+                        var preview = Ui.Find<PictureBox>(form, "picturePreview");
+                        Ui.Drop(Ui.Find<TextBox>(form, "textSourceFix"), user.Pictures);
+                        var shown = new List<string>();
+                        preview.LoadCompleted += (s, e) => shown.Add(e.Error == null ? preview.ImageLocation : "error");
+                        // Mono's PictureBox neither shows its error image nor reports the end of
+                        // a load that is no picture, so the user looks at it for a second.
+                        ClickRow(form, "notes.txt");
+                        DateTime looked = DateTime.Now.AddSeconds(1);
+                        Ui.Pump(() => DateTime.Now > looked);
+                        ClickRow(form, "canon.jpg");
+                        Ui.Pump(() => shown.Contains(Path.Combine(user.Pictures, "canon.jpg")));
+
+                        Ui.Find<DateTimePicker>(form, "dateFixDates").Value = new DateTime(2019, 7, 15, 12, 0, 0);
+                        dialogs.Answers["Fix All?"] = DialogResult.No;
+                        Ui.Click(form, "buttonFixDates");
+                        Assert.Equal(new DateTime(2019, 7, 15, 12, 0, 0), Row(form, "canon.jpg").Cells["FixedDate"].Value);
+                    }
+                });
+            }
+        }
+
         [Fact]
         public void FixingOnePictureCanShiftEveryPictureFromTheSameCamera()
         {
@@ -123,6 +169,40 @@ namespace PhotoManager.Tests
                 Assert.True(File.Exists(Path.Combine(user.Pictures, "Lake Trip", "canon.jpg")));
                 Assert.True(File.Exists(Path.Combine(user.Pictures, "Lake Trip", "nikon.jpg")));
                 Assert.True(File.Exists(Path.Combine(user.Pictures, "lone.jpg")));
+            }
+        }
+
+        [Fact]
+        public void AFileThatIsNoPictureInsideARunHidesNoPictureOfIt()
+        {
+            using (var user = new User())
+            {
+                user.Picture("canon.jpg");
+                user.Picture("nikon.jpg");
+                string clip = Path.Combine(user.Pictures, "clip.txt");
+                File.WriteAllText(clip, "no picture");
+                File.SetLastWriteTime(clip, new DateTime(2019, 7, 15, 10, 33, 0));
+                Ui.Run(() =>
+                {
+                    using (var dialogs = new Dialogs())
+                    {
+                        var form = OnTab("tabGroup");
+                        Ui.Drop(Ui.Find<TextBox>(form, "textGroupSource"), user.Pictures);
+                        Ui.Click(form, "buttonGroupSearch");
+                        var items = Ui.Find<ListView>(form, "listViewGroup").Items.Cast<ListViewItem>();
+                        Assert.Equal(new[] { "canon.jpg 0", "nikon.jpg 1" }, items.Select(i => i.Text + " " + i.ImageIndex));
+
+                        Ui.Find<CheckBox>(form, "checkGroupSelectAll").Checked = true;
+                        dialogs.OnWindow = prompt =>
+                        {
+                            Ui.Find<TextBox>(prompt, "textGroupName").Text = "Party";
+                            Ui.Click(prompt, "buttonGroupOK");
+                        };
+                        Ui.Click(form, "buttonGroupGroup");
+                    }
+                });
+
+                Assert.Equal(new[] { "clip.txt", "Party/canon.jpg", "Party/nikon.jpg" }, Ui.Files(user.Pictures));
             }
         }
 
