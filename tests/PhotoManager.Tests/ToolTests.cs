@@ -84,7 +84,8 @@ namespace PhotoManager.Tests
         {
             using (var user = new User())
             {
-                user.Picture("canon.jpg");
+                // Trailing bytes keep the picture loading while the click's second SelectionChanged comes.
+                File.AppendAllText(user.Picture("canon.jpg"), new string(' ', 4000000));
                 user.Picture("nikon.jpg");
                 File.WriteAllText(Path.Combine(user.Pictures, "notes.txt"), "no picture");
                 Ui.Run(() =>
