@@ -76,6 +76,10 @@ namespace Photo_Manager
 
             #endregion
 
+            // Index 1 is selected before the default profile is applied, so a profile's own
+            // choice stands.
+            comboMissingEXIF.SelectedIndex = 1;
+
             #region Load Default Profile
 
             // PerformClick runs toolStripLoadProfile_Click synchronously, so the profile is
@@ -104,10 +108,6 @@ namespace Photo_Manager
             }
 
             #endregion
-
-            // Runs after the default profile has been applied, so the form always starts with
-            // index 1 selected.
-            comboMissingEXIF.SelectedIndex = 1;
 
         }
 
@@ -285,7 +285,7 @@ namespace Photo_Manager
                     Settings = Settings + Environment.NewLine + "ShowSplash=True";
                 }
 
-                Settings = Settings.Replace(" ", "");
+                Settings = Settings.Trim();
 
                 // Appending with a leading newline can leave an empty line; one doubled line break
                 // is folded here.
@@ -312,7 +312,7 @@ namespace Photo_Manager
                     Settings = Settings + Environment.NewLine + "ShowSplash=False";
                 }
 
-                Settings = Settings.Replace(" ", "");
+                Settings = Settings.Trim();
 
                 Settings = Settings.Replace(Environment.NewLine + Environment.NewLine, Environment.NewLine);
 
@@ -578,6 +578,7 @@ namespace Photo_Manager
                         // counter and the progress update.
                         if (Metadata.DateTaken == null && comboMissingEXIF.SelectedIndex == 0 && Target.Contains("%picturetaken-"))
                         {
+                            FS.Close();
                             continue;
                         }
 
@@ -682,6 +683,7 @@ namespace Photo_Manager
 
                         if (Metadata.DateTaken == null && comboMissingEXIF.SelectedIndex == 0 && FileNameRename.Contains("%picturetaken-"))
                         {
+                            FS.Close();
                             continue;
                         }
 
@@ -2003,7 +2005,8 @@ namespace Photo_Manager
                 System.IO.FileInfo FInfo = new System.IO.FileInfo(x);
                 string FileName = FInfo.Name, FullPath = FInfo.FullName;
 
-                FS = new FileStream(FInfo.FullName, FileMode.Open);
+                // Read access alone, so a read-only picture is listed too.
+                FS = new FileStream(FInfo.FullName, FileMode.Open, FileAccess.Read);
                 try
                 {
                     System.Windows.Media.Imaging.BitmapMetadata Metadata = (System.Windows.Media.Imaging.BitmapMetadata)BitmapFrame.Create(FS).Metadata;
@@ -2135,40 +2138,55 @@ namespace Photo_Manager
             int FilesFixed = 0;
             foreach (DataGridViewRow x in dataFixDate.SelectedRows)
             {
-                FilesFixed++;
                 string FilePath = x.Cells["FullPath"].Value.ToString();
                 System.Drawing.Imaging.PropertyItem Item = null;
                 // The correction is the picker's value minus the camera's date for this row. If
                 // the camera said 08:00 and the picker says 10:30, the span is +2:30, and another
                 // shot from that camera at 09:15 becomes 11:45.
                 TimeSpan CorrectionSpan = dateFixDates.Value - DateTime.Parse(x.Cells["DateTaken"].Value.ToString());
-                System.Drawing.Image Image = System.Drawing.Image.FromFile(FilePath);
+                System.Drawing.Image Image = null;
 
                 try
                 {
-                    Item = Image.GetPropertyItem(36867);
-                    Item.Value = System.Text.Encoding.Default.GetBytes((dateFixDates.Value).ToString("yyyy:MM:dd HH:mm:ss"));
+                    Image = System.Drawing.Image.FromFile(FilePath);
+
+                    try
+                    {
+                        Item = Image.GetPropertyItem(36867);
+                        Item.Value = System.Text.Encoding.Default.GetBytes((dateFixDates.Value).ToString("yyyy:MM:dd HH:mm:ss"));
+                    }
+                    catch
+                    {
+                        // PropertyItem has no public constructor. When the picture lacks the tag, an
+                        // existing item is borrowed and given the tag's id, ASCII type and length. A
+                        // picture with no property items at all throws here.
+                        Item = Image.PropertyItems[0];
+                        Item.Id = 36867;
+                        Item.Value = System.Text.Encoding.Default.GetBytes((dateFixDates.Value).ToString("yyyy:MM:dd HH:mm:ss"));
+                        Item.Type = 2;
+                        Item.Len = Item.Value.Length;
+                    }               
+
+                    Image.SetPropertyItem(Item);
+                    // Image.FromFile keeps the file open until Dispose. So the result is saved beside
+                    // the original, the image is disposed, and only then is the original deleted and
+                    // replaced. Save(string) writes in the image's own format when GDI+ has an encoder
+                    // for it, and PNG otherwise.
+                    Image.Save(FilePath + ".fixed");
+                    Image.Dispose();
+                    Image = null;
+                    File.Delete(FilePath);
+                    File.Move(FilePath + ".fixed", FilePath);
                 }
                 catch
                 {
-                    // PropertyItem has no public constructor. When the picture lacks the tag, an
-                    // existing item is borrowed and given the tag's id. A picture with no property
-                    // items at all throws here.
-                    Item = Image.PropertyItems[0];
-                    Item.Id = 36867;
-                    Item.Value = System.Text.Encoding.Default.GetBytes((dateFixDates.Value).ToString("yyyy:MM:dd HH:mm:ss"));
-                }               
-
-                Image.SetPropertyItem(Item);
-                // Image.FromFile keeps the file open until Dispose. So the result is saved beside
-                // the original, the image is disposed, and only then is the original deleted and
-                // replaced. Save(string) writes in the image's own format when GDI+ has an encoder
-                // for it, and PNG otherwise.
-                Image.Save(FilePath + ".fixed");
-                Image.Dispose();
-                Image = null;
-                File.Delete(FilePath);
-                File.Move(FilePath + ".fixed", FilePath);
+                    // A file that is no picture, has no property item to borrow, or can't be
+                    // replaced, such as a locked one, keeps no fixed date and isn't counted.
+                    if (Image != null)
+                        Image.Dispose();
+                    continue;
+                }
+                FilesFixed++;
                 x.Cells["FixedDate"].Value = dateFixDates.Value;
 
                 // The camera-wide offer appears only when exactly one row is selected and that row
@@ -2188,7 +2206,6 @@ namespace Photo_Manager
                                 // again.
                                 if (y.Cells["CameraMake"].Value.ToString() == x.Cells["CameraMake"].Value.ToString() && y.Cells["CameraModel"].Value.ToString() == x.Cells["CameraModel"].Value.ToString())
                                 {
-                                    FilesFixed++;
                                     FilePath = y.Cells["FullPath"].Value.ToString();
                                     Image = System.Drawing.Image.FromFile(y.Cells["FullPath"].Value.ToString());                                    
                                     Item = Image.GetPropertyItem(36867);                                    
@@ -2200,9 +2217,8 @@ namespace Photo_Manager
                                     Image.Save(FilePath + ".fixed");
                                     Image.Dispose();
                                     Image = null;
-                                    // Retries with no limit until both the delete and the rename
-                                    // succeed. A file that stays locked keeps the UI thread in
-                                    // this loop.
+                                    // A file that can't be deleted or replaced, such as a locked
+                                    // one, goes to the catch below and its row keeps no fixed date.
                                     while (true)
                                     {
                                         try
@@ -2212,8 +2228,9 @@ namespace Photo_Manager
                                             break;
                                         }
                                         catch
-                                        { }
+                                        { throw; }
                                     }
+                                    FilesFixed++;
                                     y.Cells["FixedDate"].Value = NewDate;
 
                                     statusLabel.Text = FilesFixed.ToString() + " date(s) fixed.";
@@ -2223,7 +2240,11 @@ namespace Photo_Manager
                             {
                                 // Rows whose cells hold null, such as the grid's empty new-row
                                 // line, throw on ToString and are passed over. They also skip the
-                                // progress update below.
+                                // progress update below. A picture that failed after it was opened
+                                // is closed here, so its file isn't left locked.
+                                if (Image != null)
+                                    Image.Dispose();
+                                Image = null;
                                 continue;
                             }
 
@@ -2380,8 +2401,8 @@ namespace Photo_Manager
             bool FoundGroup = BeginSearch();
 
             // Progress is the share of FileList already passed: with 40 files and StartIndex 10
-            // the bar shows 25.
-            progressBar.Value = int.Parse(Math.Round(((double)StartIndex / (double)FileList.Count) * 100, 0).ToString());
+            // the bar shows 25. An empty folder counts as one file, so the bar shows 0.
+            progressBar.Value = int.Parse(Math.Round(((double)StartIndex / (double)Math.Max(FileList.Count, 1)) * 100, 0).ToString());
             buttonGroupGroup.Enabled = true;
             #endregion
 
@@ -2551,11 +2572,15 @@ namespace Photo_Manager
                     // not offered twice.
                     StartIndex = i + 1;
 
-                    // Both counts must exceed one. Otherwise the loop carries on past this run.
+                    // Both counts must exceed one. Otherwise the run is dropped whole and the loop
+                    // carries on past it.
                     if (FileGroup.Count > 1 && imageListGroup.Images.Count > 1)
                     {
                         return true;
                     }
+                    listViewGroup.Items.Clear();
+                    imageListGroup.Images.Clear();
+                    FileGroup.Clear();
                 }
                 else
                     FileGroup.Clear();

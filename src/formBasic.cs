@@ -210,6 +210,11 @@ namespace Photo_Manager
                     SettingsText = SettingsText.Replace("ShowIntro=False", "ShowIntro=True");
                     showIntroScreenToolStripMenuItem.Checked = true;
                 }
+                else if (SettingsText.Contains("ShowIntro=True"))
+                {
+                    SettingsText = SettingsText.Replace("ShowIntro=True", "ShowIntro=False");
+                    showIntroScreenToolStripMenuItem.Checked = false;
+                }
 
                 if (!SettingsText.Contains("ShowIntro="))
                 {
@@ -384,20 +389,13 @@ namespace Photo_Manager
             progressBar1.Show();
             progressBar1.Value = 0;
             
-            //Delete any existing undo file
-            if (File.Exists(DataFolder + "\\Undo.sort"))
-            {
-                // Clearing the old record first means Undo only ever reverses the most recent
-                // sort.
-                File.Delete(DataFolder + "\\Undo.sort");
-            }
-
             //Check for files
             try
             {
-                if (Directory.GetFiles(textBrowse.Text, "*", SearchOption.AllDirectories) == null)
+                if (Directory.GetFiles(textBrowse.Text, "*", SearchOption.AllDirectories).Length == 0)
                 {
                     MessageBox.Show("The selected location doesn't contain any files.", "Directory Empty", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    buttonStart.Enabled = true;
                     return;
                 }
             }
@@ -406,7 +404,16 @@ namespace Photo_Manager
                 // GetFiles with AllDirectories throws on the first unreadable subfolder, so the
                 // whole sort is abandoned before any file moves.
                 MessageBox.Show("You do not have access to one or more of the subdirectories in the selected location.", "Access Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                buttonStart.Enabled = true;
                 return;
+            }
+
+            //Delete any existing undo file
+            if (File.Exists(DataFolder + "\\Undo.sort"))
+            {
+                // Clearing the old record first means Undo only ever reverses the most recent
+                // sort.
+                File.Delete(DataFolder + "\\Undo.sort");
             }
 
             //Get list of files to process
@@ -527,12 +534,19 @@ namespace Photo_Manager
                             Duplicates++;
                         }
 
-                        File.Move(picture, DuplicateNamingConflictPath);
-                        // Each undo line is "original|new" and is appended right after its move,
-                        // so an interrupted sort can still be undone up to that file.
-                        string lineToUndo = picture + "|" + DuplicateNamingConflictPath;
-                        File.AppendAllText(DataFolder + "Undo.sort", lineToUndo + Environment.NewLine);
-                        Sorted++;
+                        try
+                        {
+                            File.Move(picture, DuplicateNamingConflictPath);
+                            // Each undo line is "original|new" and is appended right after its move,
+                            // so an interrupted sort can still be undone up to that file.
+                            string lineToUndo = picture + "|" + DuplicateNamingConflictPath;
+                            File.AppendAllText(DataFolder + "Undo.sort", lineToUndo + Environment.NewLine);
+                            Sorted++;
+                        }
+                        catch
+                        {
+                            // A file that can't be moved, such as a locked one, stays where it is.
+                        }
                     }
                     else
                     {
@@ -545,14 +559,15 @@ namespace Photo_Manager
                                 string lineToUndo = picture + "|" + newFilePath;
                                 File.AppendAllText(DataFolder + "Undo.sort", lineToUndo + Environment.NewLine);
                                 keepTrying = false;
+                                Sorted++;
                             }
                             catch
                             {
-                                continue;
+                                // A file that can't be moved, such as a locked one, stays where
+                                // it is.
                             }
                             break;
                         }
-                        Sorted++;
                     }
 
                     Processed++;
@@ -626,14 +641,15 @@ namespace Photo_Manager
                             try
                             {
                                 File.Move(lines[1], lines[0]);
+                                Restored++;
                             }
                             catch
                             {
-                                continue;
+                                // A sorted file that is gone or locked can't be moved back.
+                                Skipped++;
                             }
                             break;
                         }
-                        Restored++;
                     }
                     else
                     {
@@ -646,7 +662,7 @@ namespace Photo_Manager
                 }
                 else
                 {
-                    MessageBox.Show(Restored.ToString() + " files were restored to their original location.  " + Skipped.ToString() + " were skipped because another file of the same name already exists in its original location.", "Restore Completed", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(Restored.ToString() + " files were restored to their original location.  " + Skipped.ToString() + " were skipped because another file of the same name already exists in its original location or the file couldn't be moved back.", "Restore Completed", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
 
                 // The record is deleted after a restore, so each sort can be undone only once.

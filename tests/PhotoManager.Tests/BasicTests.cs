@@ -49,6 +49,31 @@ namespace PhotoManager.Tests
         }
 
         [Fact]
+        public void AFileThatCantBeMovedStaysWhereItIsAndCountsAsNotSorted()
+        {
+            using (var user = new User())
+            {
+                string canon = user.Picture("canon.jpg"), nikon = user.Picture("nikon.jpg");
+                user.Picture("canon.jpg", Path.Combine(user.Pictures, "2019, 07"));
+                // Folders standing at nikon.jpg's target and at canon.jpg's first clash name make
+                // both moves fail, as a locked file does.
+                Directory.CreateDirectory(Path.Combine(user.Pictures, "2019, 07", "nikon.jpg"));
+                Directory.CreateDirectory(Path.Combine(user.Pictures, "2019, 07", "canon_0.jpg"));
+                Ui.Run(() =>
+                {
+                    using (var dialogs = new Dialogs())
+                    {
+                        var form = Sort(user, dialogs, "radioYearMonth", DialogResult.No);
+                        Assert.Equal("0 files sorted.", Ui.Find<Label>(form, "labelCount").Text);
+                    }
+                });
+
+                Assert.True(File.Exists(canon) && File.Exists(nikon));
+                Assert.False(File.Exists(user.UndoFile));
+            }
+        }
+
+        [Fact]
         public void NestedSortSortsEachSubfolderInPlaceWhenAsked()
         {
             using (var user = new User())
@@ -123,19 +148,21 @@ namespace PhotoManager.Tests
         }
 
         [Fact]
-        public void UndoMovesTheFilesBackOnceAndSkipsATakenName()
+        public void UndoMovesTheFilesBackOnceAndSkipsATakenNameAndAMissingFile()
         {
             using (var user = new User())
             {
                 string canon = user.Picture("canon.jpg"), nodate = user.Picture("nodate.jpg");
+                user.Picture("nikon.jpg");
                 Ui.Run(() =>
                 {
                     using (var dialogs = new Dialogs())
                     {
                         var form = Sort(user, dialogs, "radioYearMonth", DialogResult.No);
                         File.WriteAllText(nodate, "a new file under the old name");
+                        File.Delete(Path.Combine(user.Pictures, "2019, 07", "nikon.jpg"));
                         Ui.Click(form, "toolStripUndoLastSort");
-                        Assert.Equal("Restore Completed: 1 files were restored to their original location.  1 were skipped because another file of the same name already exists in its original location.", dialogs.Last);
+                        Assert.Equal("Restore Completed: 1 files were restored to their original location.  2 were skipped because another file of the same name already exists in its original location or the file couldn't be moved back.", dialogs.Last);
                         Assert.True(File.Exists(canon));
                         Assert.True(File.Exists(Path.Combine(user.Pictures, "2021, 03", "nodate.jpg")));
 

@@ -96,7 +96,7 @@ namespace PhotoManager.Tests
                     {
                         var form = Ui.Show<formAdvanced>();
                         Ui.Find<TextBox>(form, "textSource").Text = user.Pictures;
-                        Save(form, "Home");
+                        Save(form, "At Home");
                         Ui.Find<TextBox>(form, "textSource").Text = "";
                         Save(form, "Away");
 
@@ -105,14 +105,16 @@ namespace PhotoManager.Tests
                         dialogs.OnWindow = manager =>
                         {
                             var list = Ui.Find<ListBox>(manager, "listProfiles");
-                            list.SelectedItem = list.Items.Cast<string>().Single(x => x.StartsWith("Home"));
+                            list.SelectedItem = list.Items.Cast<string>().Single(x => x.StartsWith("At Home"));
                             Ui.Click(manager, button);
                             listed = list.Items.Cast<string>().ToArray();
                             Ui.Click(manager, "buttonCloseProfiles");
                         };
                         Ui.Click(form, "toolStripManageProfiles");
-                        Assert.Equal(new[] { "Away", "Home (Default)" }, listed.OrderBy(x => x));
-                        Assert.EndsWith("DefaultProfile=Home", user.Settings.Trim());
+                        Assert.Equal(new[] { "At Home (Default)", "Away" }, listed.OrderBy(x => x));
+                        Assert.EndsWith("DefaultProfile=At Home", user.Settings.Trim());
+                        // Turning the splash screen on rewrites Settings.ini and keeps the name.
+                        Ui.Click(form, "showSplashSreenToolStripMenuItem");
                         form.Dispose();
 
                         var next = Ui.Show<formAdvanced>();

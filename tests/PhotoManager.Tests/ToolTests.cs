@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -122,20 +123,40 @@ namespace PhotoManager.Tests
                 user.Picture("canon.jpg");
                 user.Picture("canon2.jpg");
                 user.Picture("nikon.jpg");
-                Ui.Run(() =>
+                // An immutable file can't be deleted or replaced, as a locked one on Windows.
+                string locked = user.Picture("canon.jpg", copyAs: "canon3.jpg");
+                var chattr = Process.Start("chattr", "+i " + locked);
+                chattr.WaitForExit();
+                try
                 {
-                    using (var dialogs = new Dialogs())
+                    Ui.Run(() =>
                     {
-                        var form = OnTab("tabFixDates");
-                        Ui.Drop(Ui.Find<TextBox>(form, "textSourceFix"), user.Pictures);
-                        Select(form, "canon.jpg");
-                        Ui.Find<DateTimePicker>(form, "dateFixDates").Value = new DateTime(2019, 7, 15, 12, 0, 0);
-                        Ui.Click(form, "buttonFixDates");
+                        using (var dialogs = new Dialogs())
+                        {
+                            var form = OnTab("tabFixDates");
+                            Ui.Drop(Ui.Find<TextBox>(form, "textSourceFix"), user.Pictures);
+                            Select(form, "canon.jpg");
+                            Ui.Find<DateTimePicker>(form, "dateFixDates").Value = new DateTime(2019, 7, 15, 12, 0, 0);
+                            Ui.Click(form, "buttonFixDates");
 
-                        Assert.Equal(new DateTime(2019, 7, 15, 12, 30, 0), Row(form, "canon2.jpg").Cells["FixedDate"].Value);
-                        Assert.Equal("", Row(form, "nikon.jpg").Cells["FixedDate"].Value);
-                    }
-                });
+                            Assert.Equal(new DateTime(2019, 7, 15, 12, 30, 0), Row(form, "canon2.jpg").Cells["FixedDate"].Value);
+                            Assert.Equal("", Row(form, "nikon.jpg").Cells["FixedDate"].Value);
+                            // Where the file system lets chattr make it immutable, neither a
+                            // camera-wide nor a selected fix changes it or counts it.
+                            if (chattr.ExitCode == 0)
+                            {
+                                Select(form, "canon3.jpg");
+                                Ui.Click(form, "buttonFixDates");
+                                Assert.Equal("", Row(form, "canon3.jpg").Cells["FixedDate"].Value);
+                                Assert.Equal("0 date(s) fixed.", Ui.Item(form, "statusLabel").Text);
+                            }
+                        }
+                    });
+                }
+                finally
+                {
+                    Process.Start("chattr", "-i " + locked).WaitForExit();
+                }
             }
         }
 
@@ -204,6 +225,34 @@ namespace PhotoManager.Tests
                 });
 
                 Assert.Equal(new[] { "clip.txt", "Party/canon.jpg", "Party/nikon.jpg" }, Ui.Files(user.Pictures));
+            }
+        }
+
+        [Fact]
+        public void SearchPassesOverAnEmptyFolderAndARunWithOnlyOnePicture()
+        {
+            using (var user = new User())
+            {
+                string empty = Path.Combine(user.Root, "Empty");
+                Directory.CreateDirectory(empty);
+                user.Picture("canon.jpg");
+                string clip = Path.Combine(user.Pictures, "clip.txt");
+                File.WriteAllText(clip, "no picture");
+                File.SetLastWriteTime(clip, new DateTime(2019, 7, 15, 10, 33, 0));
+                user.Picture("lone.jpg");
+                user.Picture("lone.jpg", copyAs: "lone2.jpg");
+                Ui.Run(() =>
+                {
+                    var form = OnTab("tabGroup");
+                    Ui.Drop(Ui.Find<TextBox>(form, "textGroupSource"), empty);
+                    Ui.Click(form, "buttonGroupSearch");
+                    Assert.Equal("Done!  No groups found for the options specified.", Ui.Item(form, "statusLabel").Text);
+
+                    Ui.Drop(Ui.Find<TextBox>(form, "textGroupSource"), user.Pictures);
+                    Ui.Click(form, "buttonGroupSearch");
+                    var items = Ui.Find<ListView>(form, "listViewGroup").Items.Cast<ListViewItem>();
+                    Assert.Equal(new[] { "lone.jpg", "lone2.jpg" }, items.Select(i => i.Text).OrderBy(x => x));
+                });
             }
         }
 
