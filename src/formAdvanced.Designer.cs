@@ -33,7 +33,7 @@ namespace Photo_Manager
             this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpTopicsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.websiteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.donateToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.checkForUpdatesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
@@ -250,14 +250,14 @@ namespace Photo_Manager
             this.toolStripUndoLastSort.Name = "toolStripUndoLastSort";
             this.toolStripUndoLastSort.Size = new System.Drawing.Size(159, 22);
             this.toolStripUndoLastSort.Text = "Undo Last Sort";
-            this.toolStripUndoLastSort.Click += new System.EventHandler(this.toolStripMenuItem4_Click);
+            this.toolStripUndoLastSort.Click += new System.EventHandler(this.toolStripUndoLastSort_Click);
             // 
             // toolStripManageProfiles
             // 
             this.toolStripManageProfiles.Name = "toolStripManageProfiles";
             this.toolStripManageProfiles.Size = new System.Drawing.Size(159, 22);
             this.toolStripManageProfiles.Text = "Manage &Profiles";
-            this.toolStripManageProfiles.Click += new System.EventHandler(this.toolStripMenuItem3_Click);
+            this.toolStripManageProfiles.Click += new System.EventHandler(this.toolStripManageProfiles_Click);
             // 
             // toolStripMenuItem1
             // 
@@ -303,7 +303,7 @@ namespace Photo_Manager
             this.helpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.helpTopicsToolStripMenuItem,
             this.websiteToolStripMenuItem,
-            this.toolStripMenuItem2,
+            this.donateToolStripMenuItem,
             this.checkForUpdatesToolStripMenuItem,
             this.aboutToolStripMenuItem});
             this.helpToolStripMenuItem.Name = "helpToolStripMenuItem";
@@ -324,12 +324,12 @@ namespace Photo_Manager
             this.websiteToolStripMenuItem.Text = "&Website";
             this.websiteToolStripMenuItem.Click += new System.EventHandler(this.websiteToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem2
+            // donateToolStripMenuItem
             // 
-            this.toolStripMenuItem2.Name = "toolStripMenuItem2";
-            this.toolStripMenuItem2.Size = new System.Drawing.Size(171, 22);
-            this.toolStripMenuItem2.Text = "&Donate";
-            this.toolStripMenuItem2.Click += new System.EventHandler(this.toolStripMenuItem2_Click);
+            this.donateToolStripMenuItem.Name = "donateToolStripMenuItem";
+            this.donateToolStripMenuItem.Size = new System.Drawing.Size(171, 22);
+            this.donateToolStripMenuItem.Text = "&Donate";
+            this.donateToolStripMenuItem.Click += new System.EventHandler(this.donateToolStripMenuItem_Click);
             // 
             // checkForUpdatesToolStripMenuItem
             // 
@@ -1865,7 +1865,7 @@ namespace Photo_Manager
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Photo Manager";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.formAdvanced_FormClosing);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.formAdvanced_Load);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.statusStrip1.ResumeLayout(false);
@@ -1951,7 +1951,7 @@ namespace Photo_Manager
         private System.Windows.Forms.FolderBrowserDialog folderBrowserTarget;
         private System.Windows.Forms.ToolStripMenuItem helpTopicsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
+        private System.Windows.Forms.ToolStripMenuItem donateToolStripMenuItem;
         private System.Windows.Forms.ToolStripLabel toolStripProfileLabel;
         private System.Windows.Forms.ToolStripComboBox toolStripProfileList;
         private System.Windows.Forms.ToolStripButton toolStripSaveProfile;

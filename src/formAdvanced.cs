@@ -45,7 +45,7 @@ namespace Photo_Manager
         /// Also rerun through OnLoad after Manage Profiles closes. The profile list is trimmed back
         /// to its two built-in entries before that.
         /// </summary>
-        private async void Form1_Load(object sender, EventArgs e)
+        private async void formAdvanced_Load(object sender, EventArgs e)
         {
             // Settings.ini must already exist; File.ReadAllText throws when it doesn't.
             string Settings = File.ReadAllText(SettingsFile);
@@ -177,7 +177,7 @@ namespace Photo_Manager
         /// Entries from index 2 on are profile files. The first two, "&lt;New Profile&gt;" and
         /// "Default Settings", come from the designer and stay.
         /// </summary>
-        private void toolStripMenuItem3_Click(object sender, EventArgs e)
+        private void toolStripManageProfiles_Click(object sender, EventArgs e)
         {
             formManageProfiles MangerForm = new formManageProfiles();
             MangerForm.ShowDialog();
@@ -242,7 +242,7 @@ namespace Photo_Manager
             Process.Start("http://lumenfold.example");
         }
 
-        private void toolStripMenuItem2_Click(object sender, EventArgs e)
+        private void donateToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Process.Start("http://lumenfold.example/Donate.shtml");
         }
@@ -1876,7 +1876,7 @@ namespace Photo_Manager
         /// and whose destination still exists are moved. After a copy the source still exists, so
         /// copied files are counted as name clashes and left in place.
         /// </summary>
-        private void toolStripMenuItem4_Click(object sender, EventArgs e)
+        private void toolStripUndoLastSort_Click(object sender, EventArgs e)
         {
 
             #region Error Checking

@@ -29,7 +29,7 @@ namespace Photo_Manager
             this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpTopicsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.websiteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.donateToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.panelBasic1 = new System.Windows.Forms.Panel();
             this.buttonBasic1 = new System.Windows.Forms.Button();
@@ -105,14 +105,14 @@ namespace Photo_Manager
             this.toolStripAdvancedMode.Name = "toolStripAdvancedMode";
             this.toolStripAdvancedMode.Size = new System.Drawing.Size(161, 22);
             this.toolStripAdvancedMode.Text = "&Advanced Mode";
-            this.toolStripAdvancedMode.Click += new System.EventHandler(this.basicModeToolStripMenuItem_Click);
+            this.toolStripAdvancedMode.Click += new System.EventHandler(this.toolStripAdvancedMode_Click);
             // 
             // toolStripUndoLastSort
             // 
             this.toolStripUndoLastSort.Name = "toolStripUndoLastSort";
             this.toolStripUndoLastSort.Size = new System.Drawing.Size(161, 22);
             this.toolStripUndoLastSort.Text = "&Undo Last Sort";
-            this.toolStripUndoLastSort.Click += new System.EventHandler(this.toolStripMenuItem3_Click);
+            this.toolStripUndoLastSort.Click += new System.EventHandler(this.toolStripUndoLastSort_Click);
             // 
             // toolStripMenuItem1
             // 
@@ -159,7 +159,7 @@ namespace Photo_Manager
             this.helpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.helpTopicsToolStripMenuItem,
             this.websiteToolStripMenuItem,
-            this.toolStripMenuItem2,
+            this.donateToolStripMenuItem,
             this.checkForUpdatesToolStripMenuItem,
             this.aboutToolStripMenuItem});
             this.helpToolStripMenuItem.Name = "helpToolStripMenuItem";
@@ -180,12 +180,12 @@ namespace Photo_Manager
             this.websiteToolStripMenuItem.Text = "&Website";
             this.websiteToolStripMenuItem.Click += new System.EventHandler(this.websiteToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem2
+            // donateToolStripMenuItem
             // 
-            this.toolStripMenuItem2.Name = "toolStripMenuItem2";
-            this.toolStripMenuItem2.Size = new System.Drawing.Size(163, 22);
-            this.toolStripMenuItem2.Text = "&Donate";
-            this.toolStripMenuItem2.Click += new System.EventHandler(this.toolStripMenuItem2_Click);
+            this.donateToolStripMenuItem.Name = "donateToolStripMenuItem";
+            this.donateToolStripMenuItem.Size = new System.Drawing.Size(163, 22);
+            this.donateToolStripMenuItem.Text = "&Donate";
+            this.donateToolStripMenuItem.Click += new System.EventHandler(this.donateToolStripMenuItem_Click);
             // 
             // aboutToolStripMenuItem
             // 
@@ -639,7 +639,7 @@ namespace Photo_Manager
         private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem helpTopicsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem websiteToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
+        private System.Windows.Forms.ToolStripMenuItem donateToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
         private System.Windows.Forms.Panel panelBasic1;
         private System.Windows.Forms.Label labelBasic1Title;

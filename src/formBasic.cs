@@ -120,12 +120,12 @@ namespace Photo_Manager
             Process.Start("http://vendor.example");
         }
 
-        private void toolStripMenuItem2_Click(object sender, EventArgs e)
+        private void donateToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Process.Start("http://vendor.example/Donate.shtml");
         }
 
-        private void basicModeToolStripMenuItem_Click(object sender, EventArgs e)
+        private void toolStripAdvancedMode_Click(object sender, EventArgs e)
         {
             string SettingsText = File.ReadAllText(SettingsFile);
             SettingsText = SettingsText.Replace("Mode=Basic", "Mode=Advanced");
@@ -613,7 +613,7 @@ namespace Photo_Manager
             new formHelp().ShowDialog();
         }
 
-        private void toolStripMenuItem3_Click(object sender, EventArgs e)
+        private void toolStripUndoLastSort_Click(object sender, EventArgs e)
         {
             if (File.Exists(DataFolder + "Undo.sort"))
             {
