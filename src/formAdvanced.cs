@@ -254,13 +254,13 @@ namespace Photo_Manager
 
         private void checkForUpdatesOnStartupToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Value1 is the state before the toggle and Value2 the state after. The line changes
+            // OldValue is the state before the toggle and NewValue the state after. The line changes
             // only if Settings.ini holds "CheckForUpdates=" followed by exactly the old value.
-            string Value1 = checkForUpdatesOnStartupToolStripMenuItem.Checked.ToString();
+            string OldValue = checkForUpdatesOnStartupToolStripMenuItem.Checked.ToString();
             checkForUpdatesOnStartupToolStripMenuItem.Checked = !checkForUpdatesOnStartupToolStripMenuItem.Checked;
-            string Value2 = checkForUpdatesOnStartupToolStripMenuItem.Checked.ToString();
+            string NewValue = checkForUpdatesOnStartupToolStripMenuItem.Checked.ToString();
             string Settings = File.ReadAllText(SettingsFile);
-            Settings = Settings.Replace("CheckForUpdates=" + Value1, "CheckForUpdates=" + Value2);
+            Settings = Settings.Replace("CheckForUpdates=" + OldValue, "CheckForUpdates=" + NewValue);
             File.WriteAllText(SettingsFile, Settings);
         }
 
@@ -444,7 +444,7 @@ namespace Photo_Manager
             }
             else
             {
-                AllImages = Directory.GetFiles(textSource.Text.ToString(), "*", SearchOption.TopDirectoryOnly);
+                AllImages = Directory.GetFiles(textSource.Text, "*", SearchOption.TopDirectoryOnly);
 
                 if (checkChooseExt.Checked == true)
                 {
@@ -1202,12 +1202,12 @@ namespace Photo_Manager
         /// </summary>
         private void textAddExt_Enter(object sender, EventArgs e)
         {
-            this.AcceptButton = (IButtonControl)buttonAddExt;
+            this.AcceptButton = buttonAddExt;
         }
 
         private void textAddExt_Leave(object sender, EventArgs e)
         {
-            this.AcceptButton = (IButtonControl)null;
+            this.AcceptButton = null;
         }
 
         private void buttonRemoveExt_Click(object sender, EventArgs e)
@@ -1553,7 +1553,7 @@ namespace Photo_Manager
             #region Write Profile Data
 
             // File.CreateText replaces an existing profile of the same name.
-            StreamWriter sr_SortMethod = File.CreateText(ProfilePath);
+            StreamWriter ProfileWriter = File.CreateText(ProfilePath);
 
             #region Sort Tab
 
@@ -1562,59 +1562,59 @@ namespace Photo_Manager
             // These lines come before checkRename. On load, setting the radio buttons runs
             // radioRenameOnly_CheckedChanged, which changes checkRename, and the saved checkRename
             // line that follows then restores it.
-            sr_SortMethod.Write("radioCopy=" + radioCopy.Checked.ToString() + Environment.NewLine);
-            sr_SortMethod.Write("radioMove=" + radioMove.Checked.ToString() + Environment.NewLine);
-            sr_SortMethod.Write("radioRenameOnly=" + radioRenameOnly.Checked.ToString() + Environment.NewLine);
+            ProfileWriter.Write("radioCopy=" + radioCopy.Checked.ToString() + Environment.NewLine);
+            ProfileWriter.Write("radioMove=" + radioMove.Checked.ToString() + Environment.NewLine);
+            ProfileWriter.Write("radioRenameOnly=" + radioRenameOnly.Checked.ToString() + Environment.NewLine);
 
             #endregion
 
             #region Rename Files
 
-            sr_SortMethod.Write("checkRename=" + checkRename.Checked.ToString() + Environment.NewLine);
-            sr_SortMethod.Write("textRename=" + textRename.Text + Environment.NewLine);
+            ProfileWriter.Write("checkRename=" + checkRename.Checked.ToString() + Environment.NewLine);
+            ProfileWriter.Write("textRename=" + textRename.Text + Environment.NewLine);
 
             #endregion
 
             #region Choose File Extensions
 
-            sr_SortMethod.Write("checkChooseExt=" + checkChooseExt.Checked.ToString() + Environment.NewLine);
-            sr_SortMethod.Write("textAddExt=" + textAddExt.Text + Environment.NewLine);
+            ProfileWriter.Write("checkChooseExt=" + checkChooseExt.Checked.ToString() + Environment.NewLine);
+            ProfileWriter.Write("textAddExt=" + textAddExt.Text + Environment.NewLine);
 
             // Extensions are joined with two spaces and split on spaces when loaded, so an entry
             // can't contain a space.
-            sr_SortMethod.Write("listExtList=");
+            ProfileWriter.Write("listExtList=");
             foreach (var x in listExtList.Items)
             {
-                sr_SortMethod.Write(x.ToString() + "  ");
+                ProfileWriter.Write(x.ToString() + "  ");
             }
-            sr_SortMethod.Write(Environment.NewLine);
+            ProfileWriter.Write(Environment.NewLine);
 
             #endregion
 
             #region Overwrite Rules
 
-            sr_SortMethod.Write("radioRenameNew=" + radioRenameNew.Checked.ToString() + Environment.NewLine);
-            sr_SortMethod.Write("radioAlwaysOverwrite=" + radioAlwaysOverwrite.Checked.ToString() + Environment.NewLine);
-            sr_SortMethod.Write("radioNeverOverwrite=" + radioNeverOverwrite.Checked.ToString() + Environment.NewLine);
+            ProfileWriter.Write("radioRenameNew=" + radioRenameNew.Checked.ToString() + Environment.NewLine);
+            ProfileWriter.Write("radioAlwaysOverwrite=" + radioAlwaysOverwrite.Checked.ToString() + Environment.NewLine);
+            ProfileWriter.Write("radioNeverOverwrite=" + radioNeverOverwrite.Checked.ToString() + Environment.NewLine);
 
-            sr_SortMethod.Write("textSeperator=" + textSeperator.Text + Environment.NewLine);
-            sr_SortMethod.Write("numericCounter=" + numericCounter.Value + Environment.NewLine);
+            ProfileWriter.Write("textSeperator=" + textSeperator.Text + Environment.NewLine);
+            ProfileWriter.Write("numericCounter=" + numericCounter.Value + Environment.NewLine);
 
             #endregion
 
             #region Date Format
 
-            sr_SortMethod.Write("numericYearFormat=" + numericYearFormat.Value + Environment.NewLine);
-            sr_SortMethod.Write("checkDateTimeDigits=" + checkDateTimeDigits.Checked.ToString() + Environment.NewLine);
-            sr_SortMethod.Write("comboMissingEXIF=" + comboMissingEXIF.SelectedIndex + Environment.NewLine);
+            ProfileWriter.Write("numericYearFormat=" + numericYearFormat.Value + Environment.NewLine);
+            ProfileWriter.Write("checkDateTimeDigits=" + checkDateTimeDigits.Checked.ToString() + Environment.NewLine);
+            ProfileWriter.Write("comboMissingEXIF=" + comboMissingEXIF.SelectedIndex + Environment.NewLine);
 
             #endregion
 
             #region Directories
 
-            sr_SortMethod.Write("textSource=" + textSource.Text + Environment.NewLine);
-            sr_SortMethod.Write("checkSubSource=" + checkSubSource.Checked.ToString() + Environment.NewLine);
-            sr_SortMethod.Write("textTarget=" + textTarget.Text + Environment.NewLine);
+            ProfileWriter.Write("textSource=" + textSource.Text + Environment.NewLine);
+            ProfileWriter.Write("checkSubSource=" + checkSubSource.Checked.ToString() + Environment.NewLine);
+            ProfileWriter.Write("textTarget=" + textTarget.Text + Environment.NewLine);
 
             #endregion
 
@@ -1622,21 +1622,21 @@ namespace Photo_Manager
 
             #region Group Tab
 
-            sr_SortMethod.Write("numericGroupHours=" + numericGroupHours.Value.ToString() + Environment.NewLine);
-            sr_SortMethod.Write("numericGroupMinutes=" + numericGroupMinutes.Value.ToString() + Environment.NewLine);
-            sr_SortMethod.Write("numericGroupSeconds=" + numericGroupSeconds.Value.ToString() + Environment.NewLine);
-            sr_SortMethod.Write("checkGroupSubdirectories=" + checkGroupSubdirectories.Checked.ToString() + Environment.NewLine);
+            ProfileWriter.Write("numericGroupHours=" + numericGroupHours.Value.ToString() + Environment.NewLine);
+            ProfileWriter.Write("numericGroupMinutes=" + numericGroupMinutes.Value.ToString() + Environment.NewLine);
+            ProfileWriter.Write("numericGroupSeconds=" + numericGroupSeconds.Value.ToString() + Environment.NewLine);
+            ProfileWriter.Write("checkGroupSubdirectories=" + checkGroupSubdirectories.Checked.ToString() + Environment.NewLine);
 
             #endregion
 
             #region Cleanup Tab
 
-            sr_SortMethod.Write("textCleanupSource=" + textCleanupSource.Text + Environment.NewLine);
-            sr_SortMethod.Write("checkCleanupSubDir=" + checkCleanupSubDir.Checked.ToString() + Environment.NewLine);
+            ProfileWriter.Write("textCleanupSource=" + textCleanupSource.Text + Environment.NewLine);
+            ProfileWriter.Write("checkCleanupSubDir=" + checkCleanupSubDir.Checked.ToString() + Environment.NewLine);
 
             #endregion
 
-            sr_SortMethod.Close();
+            ProfileWriter.Close();
 
             #endregion
 
@@ -1753,8 +1753,6 @@ namespace Photo_Manager
                     toolStripProfileList.Text = "";
                 }
 
-                string[] SettingsArray = File.ReadAllLines(SettingsFile);
-
                 return;
             }
 
@@ -1764,7 +1762,7 @@ namespace Photo_Manager
             {
                 // Splitting into at most two parts keeps any '=' inside a value, such as one in a
                 // rename pattern.
-                string[] FormName = x.Split(new[] { '\u003d' }, 2);
+                string[] FormName = x.Split(new[] { '=' }, 2);
                 // A key that matches no control on the form throws here, so every line must name
                 // an existing control.
                 Control c = this.Controls.Find(FormName[0], true)[0];
@@ -1842,9 +1840,9 @@ namespace Photo_Manager
             if (MessageBox.Show("Are you sure you want to delete the " + ProfileName + " profile?", "Confirm Deletion", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 // The list entry is removed even when no file exists.
-                if (File.Exists(Environment.GetEnvironmentVariable("AppData") + @"\Photo Manager\Profiles\" + ProfileName + ".config"))
+                if (File.Exists(FilePath))
                 {
-                    File.Delete(Environment.GetEnvironmentVariable("AppData") + @"\Photo Manager\Profiles\" + ProfileName + ".config");
+                    File.Delete(FilePath);
                 }
 
                 toolStripProfileList.Items.Remove(ProfileName);
@@ -2002,14 +2000,14 @@ namespace Photo_Manager
             foreach (string x in Files)
             {
                 FileStream FS;
-                System.IO.FileInfo FInfo = new System.IO.FileInfo(x);
+                FileInfo FInfo = new FileInfo(x);
                 string FileName = FInfo.Name, FullPath = FInfo.FullName;
 
                 // Read access alone, so a read-only picture is listed too.
                 FS = new FileStream(FInfo.FullName, FileMode.Open, FileAccess.Read);
                 try
                 {
-                    System.Windows.Media.Imaging.BitmapMetadata Metadata = (System.Windows.Media.Imaging.BitmapMetadata)BitmapFrame.Create(FS).Metadata;
+                    BitmapMetadata Metadata = (BitmapMetadata)BitmapFrame.Create(FS).Metadata;
 
                     string CamMake = Metadata.CameraManufacturer;
                     string CamModel = Metadata.CameraModel;
@@ -2253,7 +2251,7 @@ namespace Photo_Manager
                             progressBar.Visible = true;
                             // Uses the row index, so the bar stays below 100 inside the loop; it
                             // is set to 100 after the loop.
-                            double TSScanned = ((double)y.Index / (double)dataFixDate.Rows.Count) * 100;
+                            double TSScanned = ((double)y.Index / dataFixDate.Rows.Count) * 100;
 
                             TSScanned = Math.Round(TSScanned, 0);
                             progressBar.Value = int.Parse(TSScanned.ToString());
@@ -2402,7 +2400,7 @@ namespace Photo_Manager
 
             // Progress is the share of FileList already passed: with 40 files and StartIndex 10
             // the bar shows 25. An empty folder counts as one file, so the bar shows 0.
-            progressBar.Value = int.Parse(Math.Round(((double)StartIndex / (double)Math.Max(FileList.Count, 1)) * 100, 0).ToString());
+            progressBar.Value = int.Parse(Math.Round(((double)StartIndex / Math.Max(FileList.Count, 1)) * 100, 0).ToString());
             buttonGroupGroup.Enabled = true;
             #endregion
 
@@ -2472,7 +2470,7 @@ namespace Photo_Manager
             // Continues from StartIndex, where the previous group ended.
             bool FoundGroup = BeginSearch();
 
-            progressBar.Value = int.Parse(Math.Round(((double)StartIndex / (double)FileList.Count) * 100, 0).ToString());
+            progressBar.Value = int.Parse(Math.Round(((double)StartIndex / FileList.Count) * 100, 0).ToString());
             buttonGroupGroup.Enabled = true;
 
             #endregion
@@ -2828,7 +2826,7 @@ namespace Photo_Manager
                     await Task.Delay(1);
                     // Progress counts outer passes: file 5 of 20 shows 25, although later passes
                     // hold fewer pairs.
-                    double TSScanned = ((double)(i + 1) / (double)listCleanup.Count) * 100;
+                    double TSScanned = ((double)(i + 1) / listCleanup.Count) * 100;
                     progressBar.Value = Convert.ToInt32(Math.Round(TSScanned, 0));
 
 

@@ -417,10 +417,10 @@ namespace Photo_Manager
             }
 
             //Get list of files to process
-            string[] Files = Directory.GetFiles(textBrowse.Text.ToString().Trim(), "*", System.IO.SearchOption.AllDirectories);
+            string[] Files = Directory.GetFiles(textBrowse.Text.Trim(), "*", System.IO.SearchOption.AllDirectories);
 
             //Check for subfolders
-            if (Directory.GetDirectories(textBrowse.Text.ToString().Trim()).Length != 0 && MessageBox.Show("The picture location you provided contains subfolder(s).  Do you want to sort the pictures within each subfolder?" + Environment.NewLine + Environment.NewLine + "If No is selected, all pictures will be removed from their current subfolder(s).", "Subfolders Found", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            if (Directory.GetDirectories(textBrowse.Text.Trim()).Length != 0 && MessageBox.Show("The picture location you provided contains subfolder(s).  Do you want to sort the pictures within each subfolder?" + Environment.NewLine + Environment.NewLine + "If No is selected, all pictures will be removed from their current subfolder(s).", "Subfolders Found", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 // The subfolder question is only asked when the top folder has subfolders.
                 // Answering No gathers every picture under the chosen root.
@@ -496,7 +496,7 @@ namespace Photo_Manager
                     }
                     else
                     {
-                        newFilePath = Path.Combine(textBrowse.Text.Trim() + "", photoDate.Year.ToString() + ", " + photoDate.Month.ToString().PadLeft(2, char.Parse("0")), Path.GetFileName(fileitem));
+                        newFilePath = Path.Combine(textBrowse.Text.Trim(), photoDate.Year.ToString() + ", " + photoDate.Month.ToString().PadLeft(2, char.Parse("0")), Path.GetFileName(fileitem));
                     }
                 }
                 //Year containing month subfolders
