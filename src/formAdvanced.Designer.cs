@@ -243,7 +243,7 @@ namespace Photo_Manager
             this.toolStripBasicMode.Name = "toolStripBasicMode";
             this.toolStripBasicMode.Size = new System.Drawing.Size(159, 22);
             this.toolStripBasicMode.Text = "&Basic Mode";
-            this.toolStripBasicMode.Click += new System.EventHandler(this.basicModeToolStripMenuItem_Click);
+            this.toolStripBasicMode.Click += new System.EventHandler(this.toolStripBasicMode_Click);
             // 
             // toolStripUndoLastSort
             // 

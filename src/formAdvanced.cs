@@ -190,7 +190,7 @@ namespace Photo_Manager
         /// Only the exact text "Mode=Advanced" is replaced. An open formBasic is found by name and
         /// reused rather than opened twice.
         /// </summary>
-        private void basicModeToolStripMenuItem_Click(object sender, EventArgs e)
+        private void toolStripBasicMode_Click(object sender, EventArgs e)
         {
             string Settings = File.ReadAllText(SettingsFile);
             Settings = Settings.Replace("Mode=Advanced", "Mode=Basic");
